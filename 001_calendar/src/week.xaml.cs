@@ -67,7 +67,7 @@ namespace calendar
 
         /// <summary>
         /// The week view uses seeMonth/seeYear, the day view seeMonthDay/seeYearDay/seeDay, and the
-        /// month grid reuses seeYear. So each view keeps its own position.
+        /// month grid seeYearYear. So each view keeps its own position.
         /// </summary>
         public int seeMonth;
         public int seeMonthDay;
@@ -186,13 +186,10 @@ namespace calendar
 
         /* show week */
         private void showWeek () {
-            // startDayInCal + Today is one more than today's weekday index. inputWeek uses it to
-            // find how far back the week's Sunday lies.
-            int day = (startDayInCal (TodayYear, TodayMonth) + Today)%7;
-            if (!leapYearTF (seeYear)) {
-                inputWeek (Today, day + 1);
-            }
-            else inputWeek (Today, day);
+            // Today's weekday, Sunday 1 … Saturday 7. inputWeek uses it to find how far back the
+            // week's Sunday lies.
+            int day = (startDayInCal (TodayYear, TodayMonth) + Today - 1)%7 + 1;
+            inputWeek (Today, day);
             dayChange();
         }
 
@@ -225,21 +222,17 @@ namespace calendar
             // in the previous month.
             int today = Today - day + 1;
 
+            // A non-positive first cell is counted back from the end of the previous month, which
+            // the week view then names. For example 0 becomes 31 after a 31-day month.
+            if (today < 1) {
+                seeMonth -= 1;
+                if (seeMonth < 1) { seeMonth = 12; seeYear -= 1; }
+                dates = getDates (seeYear, seeMonth);
+                today = dates + today;
+            }
+
             for (int i = 0; i < 7; i++) {
                 week [i] = today;
-
-                // Non-positive entries are turned into days counted back from the end of the
-                // previous month. For example 0 becomes 31 after a 31-day month.
-                if (week[i] < 1) {
-                    seeMonth -= 1;
-                    if (seeMonth < 1) { seeMonth = 12; seeYear -= 1; }
-                    if (!(seeMonth == 1)) {
-                        week[i] = getDates (seeYear, seeMonth) + week[i];
-                    } else {
-                        seeYear -= 1;
-                        week[i] = getDates (seeYear, 12) + week[i];
-                    }
-                }
 
                 today += 1;
 
@@ -521,8 +514,8 @@ namespace calendar
         /* load year's month cal */
         private void insertDay (yearCal inputMon, int p) {
             // Column offset of day 1 in the 6 × 7 grid, 0 = Sunday.
-            int firstDay = startDayInCal (seeYear, p);
-            int dates = getDates (seeYear, p);
+            int firstDay = startDayInCal (seeYearYear, p);
+            int dates = getDates (seeYearYear, p);
 
             // All 42 cells (6 rows of 7) are blanked and hidden first, because the same grid is
             // reused when the year changes.
@@ -553,7 +546,7 @@ namespace calendar
             dayCal = int.Parse (clickControl.txtDay.Text);
             // The month number is read from the second child of the cell's parent Grid, so this
             // depends on the yearCal layout.
-            changeSee (seeYear, int.Parse ((((TextBlock)((Grid)clickControl.Parent).Children[1])).Text), dayCal);
+            changeSee (seeYearYear, int.Parse ((((TextBlock)((Grid)clickControl.Parent).Children[1])).Text), dayCal);
         }
 
         /* rigthClick allow animation start */
@@ -583,10 +576,10 @@ namespace calendar
         /* year cal ... previous year */
         private void yearLeftClick() {
             // The year view moves by whole years; yearLoad rebuilds all twelve month grids for
-            // seeYear.
-            seeYear -= 1;
+            // seeYearYear.
+            seeYearYear -= 1;
             yearLoad ();
-            textYear.Text = seeYear.ToString ();
+            textYear.Text = seeYearYear.ToString ();
         }
 
         /* day cal ... previous day */
@@ -607,6 +600,16 @@ namespace calendar
 
         /* week cal ... previous week */
         private void weekLeftClick() {
+            // With check == 1, seeMonth names the later month, so it first goes back to the month
+            // the week starts in.
+            if (check == 1) {
+                seeMonth -= 1;
+                if (seeMonth < 1) {
+                    seeMonth = 12;
+                    seeYear -= 1;
+                }
+                check = 0;
+            }
             // Going back a week, a first day below 1 is counted back from the end of the previous
             // month.
             int result = week [0] - 7;
@@ -664,9 +667,9 @@ namespace calendar
 
         /* year cal ... next year */
         private void yearRightClick() {
-            seeYear += 1;
+            seeYearYear += 1;
             yearLoad ();
-            textYear.Text = seeYear.ToString ();
+            textYear.Text = seeYearYear.ToString ();
         }
 
         /* day cal ... next day */
@@ -752,10 +755,18 @@ namespace calendar
         void sun_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             dayText_MouseLeftButtonDown (null, null);
-            // The clicked cell's number is shown in the day view, under the month and year the
-            // week view holds.
+            // The clicked cell's number is shown in the day view, under the tile's own month and
+            // year.
             dayCal = int.Parse (sun.text.Text);
-            changeSee (seeYear, seeMonth, dayCal);
+            tileSee (dayCal);
+        }
+
+        /* a week tile's day lies in week[0]'s month, or in the month after it when it is smaller */
+        void tileSee (int dayCal) {
+            // Months counted from year 0: seeMonth - check is week[0]'s month.
+            int months = seeYear * 12 + seeMonth - 1 - check;
+            if (dayCal < week[0]) months += 1;
+            changeSee (months / 12, months % 12 + 1, dayCal);
         }
 
         void changeSee (int seeYear, int seeMonth, int dayCal) {
@@ -771,42 +782,42 @@ namespace calendar
         {
             dayText_MouseLeftButtonDown (null, null);
             dayCal = int.Parse (mon.text.Text);
-            changeSee (seeYear, seeMonth, dayCal);
+            tileSee (dayCal);
         }
 
         void tue_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             dayText_MouseLeftButtonDown (null, null);
             dayCal = int.Parse (tue.text.Text);
-            changeSee (seeYear, seeMonth, dayCal);
+            tileSee (dayCal);
         }
 
         void thu_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             dayText_MouseLeftButtonDown (null, null);
             dayCal = int.Parse (thu.text.Text);
-            changeSee (seeYear, seeMonth, dayCal);
+            tileSee (dayCal);
         }
 
         void wed_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             dayText_MouseLeftButtonDown (null, null);
             dayCal = int.Parse (wed.text.Text);
-            changeSee (seeYear, seeMonth, dayCal);
+            tileSee (dayCal);
         }
 
         void fri_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             dayText_MouseLeftButtonDown (null, null);
             dayCal = int.Parse (fri.text.Text);
-            changeSee (seeYear, seeMonth, dayCal);
+            tileSee (dayCal);
         }
 
         void sat_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             dayText_MouseLeftButtonDown (null, null);
             dayCal = int.Parse (sat.text.Text);
-            changeSee (seeYear, seeMonth, dayCal);
+            tileSee (dayCal);
         }
 
     }
