@@ -1132,6 +1132,24 @@ namespace calendar.ServiceReference2 {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="showBizMan", Namespace="http://schemas.datacontract.org/2004/07/JoinService")]
+    public class showBizMan : bizManage {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="showBizDetail", Namespace="http://schemas.datacontract.org/2004/07/JoinService")]
+    public class showBizDetail : bizManage {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="showSuperBiz", Namespace="http://schemas.datacontract.org/2004/07/JoinService")]
+    public class showSuperBiz : bizManage {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="vwCoDep", Namespace="http://schemas.datacontract.org/2004/07/JoinService")]
     public class vwCoDep : object, System.ComponentModel.INotifyPropertyChanged {
         
