@@ -251,8 +251,8 @@ namespace calendar
 
         /* make project control */
         private void showControl () {
+            prj = new prjControl[5];
             for (int i = 0; i < 5; i++) {
-                prj = new prjControl[5];
                 prj[i] = new prjControl ();
 
                 // Bar i is 145 * (i + 1) wide and starts at i * 145, so its right edge is 145 *
@@ -437,7 +437,8 @@ namespace calendar
 
             canNum.Visibility = Visibility.Visible;
 
-            // Adds the sample bars again each time the week view is chosen.
+            // Replaces the sample bars each time the week view is chosen.
+            canPrj.Children.Clear ();
             showControl();
 
             textDays.Visibility = Visibility.Visible;
@@ -518,9 +519,11 @@ namespace calendar
             int dates = getDates (seeYearYear, p);
 
             // All 42 cells (6 rows of 7) are blanked and hidden first, because the same grid is
-            // reused when the year changes.
+            // reused when the year changes. The click handler is taken off before it is added, so
+            // each cell holds it once.
             for (int i = 0; i < 42; i++ ) {
                 inputMon.textDay[i].txtDay.Text = "";
+                inputMon.textDay[i].MouseLeftButtonDown -= new MouseButtonEventHandler (Page_MouseLeftButtonDown);
                 inputMon.textDay[i].MouseLeftButtonDown += new MouseButtonEventHandler (Page_MouseLeftButtonDown);
                 inputMon.textDay[i].Visibility = Visibility.Collapsed;
             }
