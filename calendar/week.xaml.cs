@@ -161,7 +161,7 @@ namespace calendar
         void Page_Loaded(object sender, RoutedEventArgs e)
         {
             // Marks the week view as active at start, matching selectedCal = 1.
-            weekImg1.Source = new BitmapImage(new Uri("img/btnOver.png", UriKind.Relative));
+            weekImg.Source = new BitmapImage(new Uri("img/btnOver.png", UriKind.Relative));
 
             SolidColorBrush solidTxt = new SolidColorBrush ();
             solidTxt.Color = Colors.White;
@@ -252,7 +252,7 @@ namespace calendar
         /* make project control */
         private void showControl () {
             prj = new prjControl[5];
-            for (int i = 0; i < 5; i++) {
+            for (int i = 0; i < prj.Length; i++) {
                 prj[i] = new prjControl ();
 
                 // Bar i is 145 * (i + 1) wide and starts at i * 145, so its right edge is 145 *
@@ -279,7 +279,7 @@ namespace calendar
                 prj[i].allow.MouseLeftButtonUp += new MouseButtonEventHandler (allow_MouseLeftButtonUp);
                 prj[i].allow.MouseLeave += new MouseEventHandler (allow_MouseLeave);
 
-                prj[i].MouseEnter += new MouseEventHandler (Page_MouseEnter);
+                prj[i].MouseEnter += new MouseEventHandler (prj_MouseEnter);
             }
 
         }
@@ -297,7 +297,7 @@ namespace calendar
         }
 
         /* when mouse enters a box remember it for resizing */
-        void Page_MouseEnter(object sender, MouseEventArgs e)
+        void prj_MouseEnter(object sender, MouseEventArgs e)
         {
             // The bar last entered becomes the one allow_MouseMove resizes.
             tempControl = sender as prjControl;
@@ -350,19 +350,19 @@ namespace calendar
             dayImg_MouseLeave(null, null);
         }
 
-        void weekImg1_MouseEnter(object sender, MouseEventArgs e)
+        void weekImg_MouseEnter(object sender, MouseEventArgs e)
         { 
-            weekImg1.Source = new BitmapImage(new Uri("img/btnOver.png", UriKind.Relative));
+            weekImg.Source = new BitmapImage(new Uri("img/btnOver.png", UriKind.Relative));
 
             SolidColorBrush solidTxt = new SolidColorBrush();
             solidTxt.Color = Colors.White;
             weekText.Foreground = solidTxt;
         }
 
-        void weekImg1_MouseLeave(object sender, MouseEventArgs e)
+        void weekImg_MouseLeave(object sender, MouseEventArgs e)
         {
             if (selectedCal != 1) {
-                weekImg1.Source = new BitmapImage(new Uri("img/btnNor.png", UriKind.Relative));
+                weekImg.Source = new BitmapImage(new Uri("img/btnNor.png", UriKind.Relative));
 
                 SolidColorBrush solidTxt = new SolidColorBrush();
                 solidTxt.Color = Colors.Black;
@@ -391,11 +391,11 @@ namespace calendar
         }
 
         void weekText_MouseEnter(object sender, MouseEventArgs e) {
-            weekImg1_MouseEnter(null, null);
+            weekImg_MouseEnter(null, null);
         }
 
         void weekText_MouseLeave(object sender, MouseEventArgs e) {
-            weekImg1_MouseLeave(null, null);
+            weekImg_MouseLeave(null, null);
         }
 
         void yearText_MouseEnter(object sender, MouseEventArgs e) {
@@ -412,7 +412,7 @@ namespace calendar
             // selectedCal is set before the leave calls, so the chosen button stays highlighted.
             selectedCal = 0;
             dayImg_MouseEnter(null, null);
-            weekImg1_MouseLeave(null, null);
+            weekImg_MouseLeave(null, null);
             yearImg_MouseLeave(null, null);
             calImg.Source = new BitmapImage(new Uri("img/day.png", UriKind.Relative));
 
@@ -431,7 +431,7 @@ namespace calendar
         {
             selectedCal = 1;
             dayImg_MouseLeave(null,null);
-            weekImg1_MouseEnter(null, null);
+            weekImg_MouseEnter(null, null);
             yearImg_MouseLeave(null, null);
             calImg.Source = new BitmapImage(new Uri("img/week.png", UriKind.Relative));
 
@@ -452,7 +452,7 @@ namespace calendar
         {
             selectedCal = 2;
             dayImg_MouseLeave(null, null);
-            weekImg1_MouseLeave(null, null);
+            weekImg_MouseLeave(null, null);
             yearImg_MouseEnter(null, null);
 
             textDays.Visibility = Visibility.Collapsed;
@@ -513,18 +513,18 @@ namespace calendar
         }
 
         /* load year's month cal */
-        private void insertDay (yearCal inputMon, int p) {
+        private void insertDay (yearCal inputMon, int month) {
             // Column offset of day 1 in the 6 × 7 grid, 0 = Sunday.
-            int firstDay = startDayInCal (seeYearYear, p);
-            int dates = getDates (seeYearYear, p);
+            int firstDay = startDayInCal (seeYearYear, month);
+            int dates = getDates (seeYearYear, month);
 
             // All 42 cells (6 rows of 7) are blanked and hidden first, because the same grid is
             // reused when the year changes. The click handler is taken off before it is added, so
             // each cell holds it once.
-            for (int i = 0; i < 42; i++ ) {
+            for (int i = 0; i < inputMon.textDay.Length; i++ ) {
                 inputMon.textDay[i].txtDay.Text = "";
-                inputMon.textDay[i].MouseLeftButtonDown -= new MouseButtonEventHandler (Page_MouseLeftButtonDown);
-                inputMon.textDay[i].MouseLeftButtonDown += new MouseButtonEventHandler (Page_MouseLeftButtonDown);
+                inputMon.textDay[i].MouseLeftButtonDown -= new MouseButtonEventHandler (textDay_MouseLeftButtonDown);
+                inputMon.textDay[i].MouseLeftButtonDown += new MouseButtonEventHandler (textDay_MouseLeftButtonDown);
                 inputMon.textDay[i].Visibility = Visibility.Collapsed;
             }
 
@@ -540,7 +540,7 @@ namespace calendar
         }
 
         /* when user clickes the cal's day it moves to day cal with details */
-        void Page_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        void textDay_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             clickControl = sender as yearDayControl;
             dayText_MouseLeftButtonDown (null, null);
@@ -552,22 +552,20 @@ namespace calendar
             changeSee (seeYearYear, int.Parse ((((TextBlock)((Grid)clickControl.Parent).Children[1])).Text), dayCal);
         }
 
-        /* rigthClick allow animation start */
-        void aRight_MouseEnter(object sender, MouseEventArgs e)
+        /* leftClick allow animation start */
+        void aLeft_MouseEnter(object sender, MouseEventArgs e)
         {
-            // The handlers named aRight are wired to the left-hand button allowLeft and move
-            // backwards.
             leftAllowOver.Begin();
         }
 
-        /* leftClick allow animation start */
-        void aLeft_MouseEnter(object sender, MouseEventArgs e)
+        /* rightClick allow animation start */
+        void aRight_MouseEnter(object sender, MouseEventArgs e)
         {
             rightAllowOver.Begin();
         }
 
         /* left allow button's mouse click starts and changes it's color */
-        void aRight_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        void aLeft_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             allowLeft.Source = new BitmapImage(new Uri("img/btnOver.png", UriKind.Relative));
             // Arrow steps go by the active view: a day, a week or a year.
@@ -634,10 +632,10 @@ namespace calendar
                     count += 1;
                     // Days past the month's end restart at 1 for the rest of the week.
                     if (week[i] > dates) {
-                        int p = 1;
+                        int nextDay = 1;
                         for (int j = i; j < 7; j++) {
-                            week[j] = p;
-                            p += 1;
+                            week[j] = nextDay;
+                            nextDay += 1;
                         }
                         break;
                     }
@@ -654,13 +652,13 @@ namespace calendar
         }
 
         /* left allow button's mouse click finishes and changes it's color */
-        void aRight_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        void aLeft_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
             allowLeft.Source = new BitmapImage(new Uri("img/btnNor.png", UriKind.Relative));
         }
 
         /* right allow button's mouse click starts and changes it's color */
-        void aLeft_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        void aRight_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             allowRight.Source = new BitmapImage(new Uri("img/btnOver.png", UriKind.Relative));
             if (selectedCal == 1) { weekRightClick(); }
@@ -696,20 +694,20 @@ namespace calendar
             // Moves the week's first day forward by 7 before the month checks.
             week[0] += 7;
             int resultDay = 0;
-            int count2 = 0;
-            int getDate;
+            int count = 0;
+            int dates;
 
             // With check == 1, seeMonth already names the next month, so the length of the month
             // the week started in is used.
-            if (check == 1) getDate = getDates (seeYear, seeMonth - 1);
-            else getDate = getDates (seeYear, seeMonth);
+            if (check == 1) dates = getDates (seeYear, seeMonth - 1);
+            else dates = getDates (seeYear, seeMonth);
 
             resultDay = week[0];
 
             // The new first day is past the month's end, so it becomes a day of the next month.
             // For example 33 in a 31-day month becomes 2.
-            if (resultDay > getDate) {
-                resultDay = week[0] - getDate;
+            if (resultDay > dates) {
+                resultDay = week[0] - dates;
                 // When check is 1 the month was already advanced on the previous step, so it is
                 // not advanced again.
                 if (check != 1) {
@@ -723,12 +721,12 @@ namespace calendar
             }
              
             for (int i = 0; i < 7; i++) {
-                week[i] = resultDay + count2;
-                count2 += 1;
+                week[i] = resultDay + count;
+                count += 1;
 
                 // The week runs into the next month: seeMonth moves on, check is set, and the rest
                 // of the slots restart at 1.
-                if (week[i] > getDate) {
+                if (week[i] > dates) {
 
                     seeMonth += 1;
                     if (seeMonth > 12) {
@@ -736,11 +734,11 @@ namespace calendar
                         seeYear += 1;
                     }
 
-                    int yyy = 1;
+                    int nextDay = 1;
                     check = 1;
                     for (int j = i; j < 7; j++) {
-                        week[j] = yyy;
-                        yyy += 1;
+                        week[j] = nextDay;
+                        nextDay += 1;
                     }
                     break;
                 }
@@ -749,7 +747,7 @@ namespace calendar
         }
 
         /* right allow button's mouse click finishes and changes it's color */
-        void aLeft_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        void aRight_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
             allowRight.Source = new BitmapImage(new Uri("img/btnNor.png", UriKind.Relative));
         }

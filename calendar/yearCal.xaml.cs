@@ -32,13 +32,13 @@ namespace calendar
             int tempRow = 2;
             int tempColumn = 1;
 
-            SolidColorBrush _fcBrush = new SolidColorBrush();
-            _fcBrush.Color = Colors.Red;
-            SolidColorBrush _fcBrush2 = new SolidColorBrush();
-            _fcBrush2.Color = Colors.Green;
+            SolidColorBrush redBrush = new SolidColorBrush();
+            redBrush.Color = Colors.Red;
+            SolidColorBrush greenBrush = new SolidColorBrush();
+            greenBrush.Color = Colors.Green;
 
             // The cell shows its index 0–41, not a date.
-            for (int i = 0; i < 42; i++)
+            for (int i = 0; i < textDay.Length; i++)
             {
                 
                 textDay[i] = new yearDayControl();
@@ -59,13 +59,13 @@ namespace calendar
                 // The last cell of each row (i = 6, 13, …, 41) turns green.
                 if ((i + 1) % 7 == 0)
                 {
-                    textDay[i].txtDay.Foreground = _fcBrush2;
+                    textDay[i].txtDay.Foreground = greenBrush;
                 }
                 // The first cell of each row (i = 0, 7, …, 35) turns red. The two tests never
                 // match the same i.
                 if ((i) % 7 == 0)
                 {
-                    textDay[i].txtDay.Foreground = _fcBrush;
+                    textDay[i].txtDay.Foreground = redBrush;
                 }
 
                 tempColumn++;
@@ -76,18 +76,18 @@ namespace calendar
                     tempRow++;
                 }
 
-                textDay[i].MouseEnter += new MouseEventHandler(yearCal_MouseEnter);
-                textDay[i].MouseLeave += new MouseEventHandler(yearCal_MouseLeave);
-                textDay[i].MouseLeftButtonDown += new MouseButtonEventHandler(yearCal_MouseLeftButtonDown);
+                textDay[i].MouseEnter += new MouseEventHandler(textDay_MouseEnter);
+                textDay[i].MouseLeave += new MouseEventHandler(textDay_MouseLeave);
+                textDay[i].MouseLeftButtonDown += new MouseButtonEventHandler(textDay_MouseLeftButtonDown);
                 
             }
         }
 
-        void yearCal_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        void textDay_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
         }
 
-        void yearCal_MouseLeave(object sender, MouseEventArgs e)
+        void textDay_MouseLeave(object sender, MouseEventArgs e)
         {
             tempCon.mouseLeave.Begin();
         }
@@ -95,7 +95,7 @@ namespace calendar
         /// <summary>
         /// Every day cell shares this handler, so sender tells which cell to animate.
         /// </summary>
-        void yearCal_MouseEnter(object sender, MouseEventArgs e)
+        void textDay_MouseEnter(object sender, MouseEventArgs e)
         {
             tempCon = sender as yearDayControl;
             tempCon.mouseOver.Begin();
