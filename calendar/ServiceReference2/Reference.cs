@@ -14,8 +14,6 @@ namespace calendar.ServiceReference2 {
         
         private string 주소Field;
         
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string 동 {
             get {
@@ -55,19 +53,10 @@ namespace calendar.ServiceReference2 {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -86,8 +75,6 @@ namespace calendar.ServiceReference2 {
         private string employeeNumField;
         
         private string passwordField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string copCode {
@@ -141,19 +128,10 @@ namespace calendar.ServiceReference2 {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -204,8 +182,6 @@ namespace calendar.ServiceReference2 {
         private string rankField;
         
         private int seqField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string address {
@@ -467,19 +443,10 @@ namespace calendar.ServiceReference2 {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -502,8 +469,6 @@ namespace calendar.ServiceReference2 {
         private System.Collections.ObjectModel.ObservableCollection<tblPerson> tblPersonField;
         
         private string telNumField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int copName {
@@ -583,19 +548,10 @@ namespace calendar.ServiceReference2 {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -618,8 +574,6 @@ namespace calendar.ServiceReference2 {
         private int seqField;
         
         private tblPerson tblPersonField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int bizCode {
@@ -699,19 +653,10 @@ namespace calendar.ServiceReference2 {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -736,8 +681,6 @@ namespace calendar.ServiceReference2 {
         private string startTimeField;
         
         private tblPerson tblPersonField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string content {
@@ -830,19 +773,10 @@ namespace calendar.ServiceReference2 {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -887,8 +821,6 @@ namespace calendar.ServiceReference2 {
         private System.Nullable<bool> templateField;
         
         private string titleField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bizManage bizManage1 {
@@ -1111,19 +1043,10 @@ namespace calendar.ServiceReference2 {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1158,8 +1081,6 @@ namespace calendar.ServiceReference2 {
         private string depNameField;
         
         private int seqField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string copCode {
@@ -1200,19 +1121,10 @@ namespace calendar.ServiceReference2 {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
